@@ -1,0 +1,20 @@
+using System.Net;
+using System.Net.Sockets;
+
+namespace IpPbx.Cloud.RegistrationApi.Domain
+{
+    internal class IpAddressHelper
+    {
+        /// <summary>
+        /// Connecting a UDP socket sends no packet; it only makes the OS choose the local interface
+        /// that routes to routingAddress. Port 1 is never contacted.
+        /// </summary>
+        public static IPAddress GetLocalIpAddress(string routingAddress)
+        {
+            // The client is not disposed, so its socket stays open until finalization.
+            UdpClient u = new UdpClient(routingAddress, 1);
+            var localEndPoint = u.Client.LocalEndPoint;
+            return ((IPEndPoint)localEndPoint).Address;
+        }
+    }
+}
