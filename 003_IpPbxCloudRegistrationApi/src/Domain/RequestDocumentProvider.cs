@@ -109,7 +109,7 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
                 RequestTime = requestKey.CreationDate,
                 RequestHash = requestKey.KeyHash,
                 VelvodexWareInstanceId = localInstanceId,
-                ActivationType = ActivationType.Restore,
+                ActivationType = ActivationType.TrustworthyConnection,
                 ClientCertificatePassword = clientCertificatePassword,
                 ServerLicenseSerial = serverLicenseSerial,
                 VelvodexWareVersion = velvodexWareVersion
