@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using IpPbx.Cloud.RegistrationApi.Interfaces;
 
@@ -12,6 +13,13 @@ namespace IpPbx.Tests
     internal class TestHost : ITrace
     {
         public static readonly TestHost Trace = new TestHost();
+
+        static TestHost()
+        {
+            // The platform's XML-encryption names, which .NET Framework maps and Mono's CryptoConfig lacks.
+            CryptoConfig.AddAlgorithm(typeof(RijndaelManaged), "http://www.w3.org/2001/04/xmlenc#aes128-cbc",
+                "http://www.w3.org/2001/04/xmlenc#aes192-cbc", "http://www.w3.org/2001/04/xmlenc#aes256-cbc");
+        }
 
         public static X509Certificate2 Certificate()
         {

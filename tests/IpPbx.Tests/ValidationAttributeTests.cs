@@ -20,6 +20,7 @@ namespace IpPbx.Tests
         {
             var license = new FeatureLicense { BssLicenseId = "L1", LicenseType = LicenseType.EndDate };
             Assert.NotEmpty(Validate(license));
+            Assert.Equal("The ExpirationDate field is required.", Assert.Throws<ValidationException>(() => license.Validate()).Message);
 
             license.ExpirationDate = System.DateTime.Today;
             Assert.Empty(Validate(license));
@@ -35,6 +36,28 @@ namespace IpPbx.Tests
             Assert.NotEmpty(Validate(new PostDnsRegistrationDto { PublicIpAddress = "300.1.2.3" }));
             Assert.Empty(Validate(new PostDnsRegistrationDto { PublicIpAddress = "203.0.113.7" }));
             Assert.Empty(Validate(new PostDnsRegistrationDto { PublicIpAddress = "2001:db8::1" }));
+        }
+    
+        [Fact]
+        public void ShortVersionLimitParsesToFullVersion()
+        {
+            var limit = VersionLimit.Parse("10.2");
+
+            Assert.Equal("10.2.0.0", limit.ToString());
+            Assert.Empty(Validate(limit));
+            var license = new FeatureLicense { BssLicenseId = "L1", LicenseType = LicenseType.Perpetual, VersionLimit = limit };
+            Assert.Equal(license, new FeatureLicense { BssLicenseId = "L1", LicenseType = LicenseType.Perpetual, VersionLimit = VersionLimit.Parse("10.2.0") });
+            Assert.NotEqual(license, new FeatureLicense { BssLicenseId = "L1", LicenseType = LicenseType.Perpetual, VersionLimit = VersionLimit.Parse("10.3") });
+        }
+
+        [Fact]
+        public void LicenseDocumentListsAreRequiredOnlyWhenChanged()
+        {
+            var document = new LicenseDocument { TenantInstanceId = "tenant-1", TenantDomain = "tenant.example", Changed = false };
+            document.Validate();
+
+            document.Changed = true;
+            Assert.Equal("Changed document needs licenses", Assert.Throws<ValidationException>(() => document.Validate()).Message);
         }
     }
 }

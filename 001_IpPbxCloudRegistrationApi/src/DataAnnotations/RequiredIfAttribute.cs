@@ -73,8 +73,8 @@ namespace IpPbx.Cloud.RegistrationApi.DataAnnotations
             if (!string.IsNullOrWhiteSpace(errorString) && errorString.Contains("{0}"))
                 errorString = string.Format(errorString, name);
 
-            // errorString is never null here, so the base message is not used.
-            return errorString ?? base.FormatErrorMessage(name);
+            // Without a message of its own, the base "field is required" message is used.
+            return string.IsNullOrEmpty(errorString) ? base.FormatErrorMessage(name) : errorString;
         }
     }
 }

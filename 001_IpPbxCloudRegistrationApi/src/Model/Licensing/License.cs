@@ -157,15 +157,15 @@ namespace IpPbx.Cloud.RegistrationApi.Model.Licensing
         /// <returns><see cref="VersionLimit"/></returns>
         public static VersionLimit Parse(string version)
         {
-            // Throws for null or malformed input. When build or revision is omitted, Version
-            // reports it as -1, so "10.2" becomes a VersionLimit whose ToString then throws.
+            // Throws for null or malformed input. An omitted build or revision, which Version
+            // reports as -1, is taken as 0.
             Version parsedVersion = new Version(version);
             return new VersionLimit
             {
-                Build = parsedVersion.Build,
+                Build = Math.Max(parsedVersion.Build, 0),
                 Major = parsedVersion.Major,
                 Minor = parsedVersion.Minor,
-                Revision = parsedVersion.Revision
+                Revision = Math.Max(parsedVersion.Revision, 0)
             };
         }
     }

@@ -98,6 +98,11 @@ namespace IpPbx.Cloud.RegistrationApi.Model.Licensing
             return new LicenseDocument().InternalDeserializeFromXml(xmlDoc, out signingCertificate);
         }
 
+        public static LicenseDocument DeserializeFromProtectedXml(string xmlDoc, out X509Certificate2 signingCertificate)
+        {
+            return new LicenseDocument().InternalDeserializeFromProtectedXml(xmlDoc, out signingCertificate);
+        }
+
         /// <summary>
         /// Deserializes unsigned document
         /// </summary>
@@ -144,19 +149,23 @@ namespace IpPbx.Cloud.RegistrationApi.Model.Licensing
             var vc = new ValidationContext(this);
             Validator.ValidateObject(this, vc, true);
 
-            foreach (var lic in Licenses)
+            // An unchanged document may carry no lists at all.
+            var licenses = Licenses ?? new List<License>();
+            var featureProfiles = FeatureProfiles ?? new List<LicenseFeatureProfile>();
+
+            foreach (var lic in licenses)
             {
                 lic.Validate();
             }
 
-            foreach(var p in FeatureProfiles)
+            foreach(var p in featureProfiles)
             {
                 p.Validate();
             }
 
             // validate, that all licensed profiles actually exist in the list
-            var profileNames = Licenses.Where(x => x is ProfileLicense).Cast<ProfileLicense>().Select(x => x.FeatureProfileBssId).ToList();
-            var allProfileNames = FeatureProfiles.Select(x => x.Name).ToList();
+            var profileNames = licenses.Where(x => x is ProfileLicense).Cast<ProfileLicense>().Select(x => x.FeatureProfileBssId).ToList();
+            var allProfileNames = featureProfiles.Select(x => x.Name).ToList();
             if (profileNames.Any(x => !allProfileNames.Contains(x)))
             {
                 throw new ValidationException("Not all licensed profiles are in profile list");

@@ -11,7 +11,6 @@ namespace IpPbx.Cloud.RegistrationApi.Model.Licensing
     /// <summary>
     /// Represents a <see cref="IpPbx.Cloud.RegistrationApi.Client.Model.Licensing.UsageDocument">UsageDocument</see> as a serializable object
     /// </summary>
-    [Serializable]
     public class UsageDocument : XmlSerializable<UsageDocument>
     {
         /// <summary>
