@@ -58,6 +58,15 @@ namespace Database.Model
         [Display(Name = "Value date time")]
         public DateTime? ValueDateTime {get;set;}
 
+        /// <summary>
+        /// What ValueType says of the row: which value column holds its value (numbered as the columns stand).
+        /// </summary>
+        public enum ValueTypes : short
+        {
+            String = 0,
+            Int = 2,
+        }
+
     }
 
 }

@@ -1,4 +1,3 @@
-using IpPbxCDSSharedLib.Encryption;
 using System.Data.SqlClient;
 
 

@@ -1,11 +1,17 @@
 namespace Databases.DataAdapter
 {
+    /// <summary>
+    /// Server type enum
+    /// </summary>
     public enum ServerType
     {
-        Invalid = -1,
-        OnPremOrCloudLicensed = 0,
-        CloudLicensed = 1,
-        Localhost = 2,
-        ProxyServer = 3
+        /// <summary>
+        /// Values are implicit from zero; reordering or inserting shifts them.
+        /// </summary>
+        Enterprise,
+        Hosted,
+        Cloud,
+        CloudLicensed,
+        VelvodexON
     }
 }

@@ -8,8 +8,6 @@ using System.Linq.Expressions;
 using Databases.Model;
 using Database.Model;
 using Databases.Constants;
-using Databases.Model.Swon.Security;
-using Databases.Security;
 using Databases.VelvodexON;
 using InternalNumber = Database.Model.InternalNumber;
 using GlobalConfig = Database.Model.GlobalConfig;
@@ -93,7 +91,7 @@ namespace Databases.DataAdapter
                         SubSection = "SCCPortal",
                         KeyName = "BaseUrlNeedsUpdate",
                         ValueInt = 1,
-                        ValueType = (int)Databases.Model.GlobalConfigItem.ValueTypes.Int,
+                        ValueType = (int)GlobalConfigItem.ValueTypes.Int,
                     }
                 );
             }
@@ -101,7 +99,7 @@ namespace Databases.DataAdapter
             {
                 // ValueType is reset along with the value, because an existing row may carry
                 // another value type.
-                configItem.ValueType = (int)Databases.Model.GlobalConfigItem.ValueTypes.Int;
+                configItem.ValueType = (int)GlobalConfigItem.ValueTypes.Int;
                 configItem.ValueInt = 1;
             }
             context.SaveChanges();
@@ -575,7 +573,7 @@ namespace Databases.DataAdapter
             if (item == null)
                 return null;
             // The protected password sits in ValueString or ValueText, depending on ValueType.
-            var encryptedString = item.ValueType == (int)Databases.Model.GlobalConfigItem.ValueTypes.String
+            var encryptedString = item.ValueType == (int)GlobalConfigItem.ValueTypes.String
                 ? item.ValueString
                 : item.ValueText;
             if (string.IsNullOrEmpty(encryptedString))
@@ -596,7 +594,7 @@ namespace Databases.DataAdapter
                     KeyName = "ServerType",
                     Section = "Server",
                     SubSection = "Licensing",
-                    ValueType = (int)Databases.Model.GlobalConfigItem.ValueTypes.Int,
+                    ValueType = (int)GlobalConfigItem.ValueTypes.Int,
                     ValueInt = (int)ServerType.VelvodexON
                 });
 
