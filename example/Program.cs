@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using Databases;
+using Databases.DataAdapter;
+using Databases.Model;
 using IpPbx.Cloud.RegistrationApi.Domain;
 using IpPbx.Cloud.RegistrationApi.Interfaces;
 using IpPbx.Cloud.RegistrationApi.Model.Licensing;
@@ -26,7 +29,7 @@ namespace IpPbx.Example
         {
             if (args.Length < 2)
             {
-                Console.WriteLine("usage: mono IpPbx.Example.exe <certificate.pfx> <password>");
+                Console.WriteLine("usage: mono IpPbx.Example.exe <certificate.pfx> <password> [<package file>]");
                 return 2;
             }
 
@@ -65,6 +68,18 @@ namespace IpPbx.Example
             read = LicenseDocument.DeserializeFromProtectedXml(protectedDocument, out signer);
             read.Validate();
             Console.WriteLine($"Read back: tenant {read.TenantInstanceId}, signed by {signer.Subject}, valid");
+
+            var language = RegistryDataAdapter.GetPbxLanguage();
+            Console.WriteLine($"PBX language: {language}");
+            var instance = new Export().GetDatabaseInstance(out var message);
+            Console.WriteLine($"Database instance: {instance ?? message}");
+
+            if (args.Length > 2)
+            {
+                var destination = System.IO.Path.ChangeExtension(args[2], ".migration");
+                new MigrationFile(new MigrationInfo { Name = "Migration", PbxLanguage = language, InstanceId = instanceId }, args[2]).Create(destination);
+                Console.WriteLine($"Migration file: {destination}");
+            }
             return 0;
         }
 

@@ -386,6 +386,12 @@ namespace Database.Model
 			modelBuilder.Configurations.Add(new RevocationListMap());
             modelBuilder.Configurations.Add(new ScstConfigurationMap());
             modelBuilder.Configurations.Add(new ScstCertificateInstallationStateMap());
+			modelBuilder.Configurations.Add(new CredentialMap());
+			modelBuilder.Configurations.Add(new FederationLogMap());
+			modelBuilder.Configurations.Add(new TrunkRecordingMap());
+			modelBuilder.Configurations.Add(new TrunkRecordingDownloadLogMap());
+			modelBuilder.Configurations.Add(new UserCredentialHistoryMap());
+			modelBuilder.Configurations.Add(new UserPasswordResetRequestMap());
 		}
 
 		public static DbModelBuilder CreateModel(DbModelBuilder modelBuilder, string schema)
@@ -538,6 +544,28 @@ namespace Database.Model
 			modelBuilder.Configurations.Add(new UserTokenReferenceMap(schema));
 			modelBuilder.Configurations.Add(new UserTwoFactorAuthKeyMap(schema));
 			modelBuilder.Configurations.Add(new VendorPackageMap(schema));
+			modelBuilder.Configurations.Add(new AdminUserTokenReferenceMap(schema));
+			modelBuilder.Configurations.Add(new EmergencyNumberMap(schema));
+			modelBuilder.Configurations.Add(new FederatedAppointmentMap(schema));
+			modelBuilder.Configurations.Add(new FederatedContactMap(schema));
+			modelBuilder.Configurations.Add(new FederatedContactNumberMap(schema));
+			modelBuilder.Configurations.Add(new FederatedIdentityMap(schema));
+			modelBuilder.Configurations.Add(new FederationEndpointMap(schema));
+			modelBuilder.Configurations.Add(new FederationIdentityImportConfigurationMap(schema));
+			modelBuilder.Configurations.Add(new FileCategoryMap(schema));
+			modelBuilder.Configurations.Add(new FileHashMap(schema));
+			modelBuilder.Configurations.Add(new RevocationListMap(schema));
+			modelBuilder.Configurations.Add(new ScstCertificateInstallationStateMap(schema));
+			modelBuilder.Configurations.Add(new ScstConfigurationMap(schema));
+			modelBuilder.Configurations.Add(new UserCredentialMap(schema));
+			modelBuilder.Configurations.Add(new UserWidgetConfigurationMap(schema));
+			modelBuilder.Configurations.Add(new VoiceMessageMap(schema));
+			modelBuilder.Configurations.Add(new CredentialMap(schema));
+			modelBuilder.Configurations.Add(new FederationLogMap(schema));
+			modelBuilder.Configurations.Add(new TrunkRecordingMap(schema));
+			modelBuilder.Configurations.Add(new TrunkRecordingDownloadLogMap(schema));
+			modelBuilder.Configurations.Add(new UserCredentialHistoryMap(schema));
+			modelBuilder.Configurations.Add(new UserPasswordResetRequestMap(schema));
 			
 			return modelBuilder;
 		}
