@@ -102,6 +102,18 @@ namespace IpPbx.Tests
     public class MigrationTests
     {
         [Fact]
+        public void ConnectionFormsForDatabaseServerAndDrop()
+        {
+            var connection = new SWConfigDataSharedLib.Config.SDBConnection(@"Data Source=PBXHOST\SQLEXPRESS;Initial Catalog=Migration_12-13;User ID=pbx;Password=pbx");
+
+            Assert.Contains("Initial Catalog=Migration_12-13", connection.ConnectionString(false));
+            Assert.DoesNotContain("Initial Catalog", connection.ConnectionString(true));
+            Assert.Contains("Initial Catalog=master", connection.ConnectionString(false, true));
+            Assert.Contains("Password=pbx", connection.ConnectionString(false, false));
+            Assert.Equal("Migration_12-13", connection.DBName);
+        }
+
+        [Fact]
         public void ProtectedTextRoundTrips()
         {
             var protectedText = "Password=pbx".Protect();
