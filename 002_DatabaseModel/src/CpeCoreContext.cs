@@ -249,6 +249,7 @@ namespace Database.Model
 			modelBuilder.Configurations.Add(new CtiSettingMap());
 			modelBuilder.Configurations.Add(new CurrentPortDeviceMap());
 			modelBuilder.Configurations.Add(new CurrentUserDeviceMap());
+			modelBuilder.Configurations.Add(new DectSystemMap());
 
 
 			modelBuilder.Configurations.Add(new EditablePhonebookMap());
@@ -302,6 +303,7 @@ namespace Database.Model
 			modelBuilder.Configurations.Add(new NumberHistoryListMap());
 			modelBuilder.Configurations.Add(new NumberHistoryListEntryMap());
 			modelBuilder.Configurations.Add(new NumberProfileMap());
+			modelBuilder.Configurations.Add(new OpenVpnConfigurationMap());
 
 
 			modelBuilder.Configurations.Add(new ParallelCallMap());
@@ -386,6 +388,7 @@ namespace Database.Model
 			modelBuilder.Configurations.Add(new RevocationListMap());
             modelBuilder.Configurations.Add(new ScstConfigurationMap());
             modelBuilder.Configurations.Add(new ScstCertificateInstallationStateMap());
+            modelBuilder.Configurations.Add(new ScstCertificateInfoMap());
 			modelBuilder.Configurations.Add(new CredentialMap());
 			modelBuilder.Configurations.Add(new FederationLogMap());
 			modelBuilder.Configurations.Add(new TrunkRecordingMap());
@@ -422,6 +425,7 @@ namespace Database.Model
 			modelBuilder.Configurations.Add(new CtiSettingMap(schema));
 			modelBuilder.Configurations.Add(new CurrentPortDeviceMap(schema));
 			modelBuilder.Configurations.Add(new CurrentUserDeviceMap(schema));
+			modelBuilder.Configurations.Add(new DectSystemMap(schema));
 
 
 			modelBuilder.Configurations.Add(new EditablePhonebookMap(schema));
@@ -470,6 +474,7 @@ namespace Database.Model
 			modelBuilder.Configurations.Add(new NumberHistoryListMap(schema));
 			modelBuilder.Configurations.Add(new NumberHistoryListEntryMap(schema));
 			modelBuilder.Configurations.Add(new NumberProfileMap(schema));
+			modelBuilder.Configurations.Add(new OpenVpnConfigurationMap(schema));
 
 
 			modelBuilder.Configurations.Add(new ParallelCallMap(schema));
@@ -557,6 +562,7 @@ namespace Database.Model
 			modelBuilder.Configurations.Add(new RevocationListMap(schema));
 			modelBuilder.Configurations.Add(new ScstCertificateInstallationStateMap(schema));
 			modelBuilder.Configurations.Add(new ScstConfigurationMap(schema));
+			modelBuilder.Configurations.Add(new ScstCertificateInfoMap(schema));
 			modelBuilder.Configurations.Add(new UserCredentialMap(schema));
 			modelBuilder.Configurations.Add(new UserWidgetConfigurationMap(schema));
 			modelBuilder.Configurations.Add(new VoiceMessageMap(schema));

@@ -8,7 +8,6 @@ namespace Database.Model
 
 	// DectSystem
 	[GeneratedCode("EF.Reverse.POCO.Generator", "2.37.2.0")]
-	[System.ComponentModel.DataAnnotations.Schema.Table("DectSystem")]
 	public partial class DectSystem
     {
         [Required]

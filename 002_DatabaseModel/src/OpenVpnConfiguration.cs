@@ -5,7 +5,6 @@ namespace Database.Model
 
 	// OpenVpnConfiguration
 	[GeneratedCode("EF.Reverse.POCO.Generator", "2.37.2.0")]
-	[System.ComponentModel.DataAnnotations.Schema.Table("OpenVpnConfiguration")]
 	public partial class OpenVpnConfiguration
     {
         [Required]

@@ -5,7 +5,6 @@ namespace Database.Model
 
 	// ScstCertificateInfo
 	[GeneratedCode("EF.Reverse.POCO.Generator", "2.37.2.0")]
-	[System.ComponentModel.DataAnnotations.Schema.Table("ScstCertificateInfo")]
 	public partial class ScstCertificateInfo
     {
         [Required]

@@ -22,18 +22,24 @@ namespace IpPbx.Tests
             DbConfiguration.Loaded += (sender, e) => e.ReplaceService<IManifestTokenResolver>((service, key) => new SqlServer2012());
         }
 
+        const string ConnectionString = "Data Source=127.0.0.1,1;Initial Catalog=PbxDb;Integrated Security=True";
+
+        /// <summary>
+        /// The SQL of every entity set of the context; a set that is not in its model throws.
+        /// </summary>
+        static System.Collections.Generic.List<string> EntitySetSql(CpeCoreContext context)
+        {
+            var sql = typeof(CpeCoreContext).GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>))
+                .Select(set => ((IQueryable)set.GetValue(context)).ToString()).ToList();
+            Assert.All(sql, s => Assert.StartsWith("SELECT", s.TrimStart()));
+            return sql;
+        }
+
         [Fact]
         public void EveryEntitySetTranslatesToSql()
         {
-            using var context = new CpeCoreContext("Data Source=127.0.0.1,1;Initial Catalog=PbxDb;Integrated Security=True");
-            var sets = typeof(CpeCoreContext).GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>)).ToList();
-
-            Assert.Equal(153, sets.Count);
-            foreach (var set in sets)
-            {
-                var sql = ((IQueryable)set.GetValue(context)).ToString();
-                Assert.StartsWith("SELECT", sql.TrimStart());
-            }
+            using var context = new CpeCoreContext(ConnectionString);
+            Assert.Equal(153, EntitySetSql(context).Count);
 
             var join = context.ParallelCalls.Where(x => x.UserId == 7).Select(x => x.User.Name).ToString();
             Assert.Contains("[dbo].[Users]", join);
@@ -45,6 +51,10 @@ namespace IpPbx.Tests
         {
             var model = CpeCoreContext.CreateModel(new DbModelBuilder(), "tenant").Build(new DbProviderInfo("System.Data.SqlClient", "2012"));
             Assert.Contains(model.StoreModel.Container.EntitySets, s => s.Schema == "tenant" && s.Table == "VoiceMessage");
+            Assert.All(model.StoreModel.Container.EntitySets.Where(s => s.Table != "UserAddOnFeatures"), s => Assert.Equal("tenant", s.Schema));
+
+            using var context = new CpeCoreContext(ConnectionString, model.Compile());
+            Assert.Equal(153, EntitySetSql(context).Count);
         }
     }
 }

@@ -42,6 +42,27 @@ namespace IpPbx.Tests
         }
 
         [Fact]
+        public void UsageDocumentSurvivesItsDto()
+        {
+            var document = NewUsageDocument();
+            document.UsageList.Add(new AddOnUserFeatureUsage { UserFeatureName = "Recording", FeatureId = Guid.NewGuid() });
+            document.UsageList.Add(new TenantFeatureUsage { TenantFeatureName = "Fax", TenantFeatureId = Guid.NewGuid() });
+            document.ForAccounting = true;
+            document.LicenseServerSerial = "LS-1";
+            document.EnterpriseLicenses = new List<EnterpriseLicense> { new EnterpriseLicense { LicenseId = 3, LicenseCount = 20 } };
+            document.EnterpriseEnabledFeatures = new List<EnterpriseEnabledFeature> { new EnterpriseEnabledFeature { EntryId = 4, FeatureId = Guid.NewGuid() } };
+            document.TechnicalContacts = new List<Contact> { new Contact { Name = "Reseller", Email = "support@reseller.example" } };
+
+            var read = UsageDocument.ToMode(document.ToDocumentDto());
+
+            Assert.Equal(document.UsageList, read.UsageList);
+            Assert.Equal(new object[] { "tenant-1", "hash", 7, true, "LS-1" }, new object[] { read.InstanceId, read.MachineHash, read.NumberConfiguredUsers, read.ForAccounting, read.LicenseServerSerial });
+            Assert.Equal(20u, read.EnterpriseLicenses.Single().LicenseCount);
+            Assert.Equal(document.EnterpriseEnabledFeatures[0].FeatureId, read.EnterpriseEnabledFeatures.Single().FeatureId);
+            Assert.Equal("support@reseller.example", read.TechnicalContacts.Single().Email);
+        }
+
+        [Fact]
         public void ProtectedUsageDocumentAndSchema()
         {
             var read = UsageDocument.DeserializeFromProtectedXml(NewUsageDocument().SerializeToProtectedString(TestHost.Certificate()));

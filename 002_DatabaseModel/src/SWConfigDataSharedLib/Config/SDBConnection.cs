@@ -77,13 +77,13 @@ namespace SWConfigDataSharedLib.Config
         }
 
         /// <summary>
-        /// The server logins that are mapped to users of the database.
+        /// The server logins that are mapped to ordinary users of the database, leaving out its built-in principals.
         /// </summary>
         public IEnumerable<string> GetLogins(bool withoutDatabase)
         {
             var logins = new List<string>();
             using (var connection = new SqlConnection(ConnectionString(withoutDatabase)))
-            using (var command = new SqlCommand("SELECT sp.name FROM sys.database_principals dp JOIN sys.server_principals sp ON dp.sid = sp.sid WHERE dp.type IN ('S', 'U', 'G')", connection))
+            using (var command = new SqlCommand("SELECT sp.name FROM sys.database_principals dp JOIN sys.server_principals sp ON dp.sid = sp.sid WHERE dp.type IN ('S', 'U', 'G') AND dp.name NOT IN ('dbo', 'guest', 'INFORMATION_SCHEMA', 'sys')", connection))
             {
                 connection.Open();
                 using (var reader = command.ExecuteReader())
