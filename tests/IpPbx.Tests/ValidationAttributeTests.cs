@@ -34,6 +34,7 @@ namespace IpPbx.Tests
         {
             Assert.NotEmpty(Validate(new PostDnsRegistrationDto { PublicIpAddress = "" }));
             Assert.NotEmpty(Validate(new PostDnsRegistrationDto { PublicIpAddress = "300.1.2.3" }));
+            Assert.Equal("{1} is not a valid ipaddress or network mask", Validate(new PostDnsRegistrationDto { PublicIpAddress = "{1}" })[0].ErrorMessage);
             Assert.Empty(Validate(new PostDnsRegistrationDto { PublicIpAddress = "203.0.113.7" }));
             Assert.Empty(Validate(new PostDnsRegistrationDto { PublicIpAddress = "2001:db8::1" }));
         }
@@ -48,6 +49,14 @@ namespace IpPbx.Tests
             var license = new FeatureLicense { BssLicenseId = "L1", LicenseType = LicenseType.Perpetual, VersionLimit = limit };
             Assert.Equal(license, new FeatureLicense { BssLicenseId = "L1", LicenseType = LicenseType.Perpetual, VersionLimit = VersionLimit.Parse("10.2.0") });
             Assert.NotEqual(license, new FeatureLicense { BssLicenseId = "L1", LicenseType = LicenseType.Perpetual, VersionLimit = VersionLimit.Parse("10.3") });
+        }
+
+        [Fact]
+        public void ProfileLicenseWithUnsetProfileIsNotEqual()
+        {
+            var license = new ProfileLicense { BssLicenseId = "L1", FeatureProfileBssId = "P1" };
+            Assert.False(license.Equals(new ProfileLicense { BssLicenseId = "L1" }));
+            Assert.True(license.Equals(new ProfileLicense { BssLicenseId = "L1", FeatureProfileBssId = "P1" }));
         }
 
         [Fact]

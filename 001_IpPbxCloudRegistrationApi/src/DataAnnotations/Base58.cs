@@ -20,7 +20,10 @@ namespace IpPbx.Cloud.RegistrationApi.DataAnnotations
             BigInteger multi = 1;
             for (int i = base58.Length - 1; i >= 0; i--)
             {
-                result += multi * Alphabet.IndexOf(base58[i]);
+                int digit = Alphabet.IndexOf(base58[i]);
+                if (digit < 0)
+                    throw new FormatException($"'{base58[i]}' is not a Base58 character");
+                result += multi * digit;
                 multi *= Alphabet.Length;
             }
             return result;

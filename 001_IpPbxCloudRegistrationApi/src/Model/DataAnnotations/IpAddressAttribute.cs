@@ -45,7 +45,7 @@ namespace IpPbx.Cloud.RegistrationApi.Model.DataAnnotations
             // discarded.
             if (!IPAddress.TryParse(ipValue, out IPAddress _))
             {
-                ErrorMessage = $"{ipValue} is not a valid ipaddress or network mask";
+                ErrorMessage = $"{ipValue.Replace("{", "{{").Replace("}", "}}")} is not a valid ipaddress or network mask";
                 return false;
             }
 

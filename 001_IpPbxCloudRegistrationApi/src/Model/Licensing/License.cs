@@ -47,12 +47,11 @@ namespace IpPbx.Cloud.RegistrationApi.Model.Licensing
         /// <inheritdoc/>
         public override bool Equals(object obj)
         {
-            // Any object that is not a License, including null, compares unequal. BssLicenseId
-            // must not be null on this instance, or the next check throws.
+            // Any object that is not a License, including null, compares unequal.
             License other = obj as License;
             if (other != null)
             {
-                if (!BssLicenseId.Equals(other.BssLicenseId))
+                if (!string.Equals(BssLicenseId, other.BssLicenseId))
                 {
                     return false;
                 }

@@ -70,17 +70,15 @@ namespace IpPbx.Cloud.RegistrationApi.Model.Licensing
                 {
                     return false;
                 }
-                // Description, DisplayName and Name must not be null on the other instance, or
-                // these calls throw.
-                if (!other.Description.Equals(Description))
+                if (!string.Equals(other.Description, Description))
                 {
                     return false;
                 }
-                if (!other.DisplayName.Equals(DisplayName))
+                if (!string.Equals(other.DisplayName, DisplayName))
                 {
                     return false;
                 }
-                if (!other.Name.Equals(Name))
+                if (!string.Equals(other.Name, Name))
                 {
                     return false;
                 }

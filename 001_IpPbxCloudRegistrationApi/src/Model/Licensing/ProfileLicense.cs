@@ -33,8 +33,7 @@ namespace IpPbx.Cloud.RegistrationApi.Model.Licensing
             ProfileLicense other = obj as ProfileLicense;
             if (other != null)
             {
-                // FeatureProfileBssId must not be null on the other instance, or this call throws.
-                if (!other.FeatureProfileBssId.Equals(FeatureProfileBssId))
+                if (!string.Equals(other.FeatureProfileBssId, FeatureProfileBssId))
                 {
                     return false;
                 }
