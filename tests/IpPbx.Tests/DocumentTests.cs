@@ -44,6 +44,12 @@ namespace IpPbx.Tests
             Assert.Equal(document.Licenses, read.Licenses);
             read.Validate();
 
+            var file = System.IO.Path.GetTempFileName();
+            document.Serialize(file, cert);
+            Assert.ThrowsAny<Exception>(() => NewLicenseDocument().Serialize(file, new System.Security.Cryptography.X509Certificates.X509Certificate2(cert.RawData)));
+            Assert.Equal("tenant-1", LicenseDocument.DeserializeFromFile(file, out _).TenantInstanceId);
+            System.IO.File.Delete(file);
+
             var changed = xml.Replace("tenant-1", "tenant-2");
             var error = Assert.Throws<ArgumentException>(() => LicenseDocument.DeserializeFromXml(changed, out _));
             Assert.Equal("Invalid Xml Signature", error.Message);

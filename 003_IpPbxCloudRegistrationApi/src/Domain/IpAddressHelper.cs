@@ -11,10 +11,11 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
         /// </summary>
         public static IPAddress GetLocalIpAddress(string routingAddress)
         {
-            // The client is not disposed, so its socket stays open until finalization.
-            UdpClient u = new UdpClient(routingAddress, 1);
-            var localEndPoint = u.Client.LocalEndPoint;
-            return ((IPEndPoint)localEndPoint).Address;
+            using (UdpClient u = new UdpClient(routingAddress, 1))
+            {
+                var localEndPoint = u.Client.LocalEndPoint;
+                return ((IPEndPoint)localEndPoint).Address;
+            }
         }
     }
 }

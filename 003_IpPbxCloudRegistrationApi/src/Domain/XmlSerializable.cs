@@ -36,13 +36,13 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
 
         public virtual string Serialize(string fileName, X509Certificate2 cert)
         {
+            var serializedDocument = SerializeToString(cert);
+
             var fi = new System.IO.FileInfo(fileName);
             if (fi.Exists)
             {
                 fi.Delete();
             }
-
-            var serializedDocument = SerializeToString(cert);
 
             System.IO.File.WriteAllText(fi.FullName, serializedDocument, Encoding.UTF8);
             return fi.FullName;
@@ -185,7 +185,7 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
                             var schemaType = e.ElementSchemaType as XmlSchemaComplexType;
                             if (schemaType != null)
                             {
-                                var seq = (XmlSchemaSequence) schemaType.ContentTypeParticle;
+                                var seq = schemaType.ContentTypeParticle as XmlSchemaSequence;
                                 if (seq != null)
                                 {
                                     var searchName = schemaType.Name.Split('.').Last();
