@@ -69,7 +69,7 @@ namespace Database.Model
             Property(x => x.Updated).HasColumnName("Updated").HasColumnType("datetime").IsRequired();
             Property(x => x.Imported).HasColumnName("Imported").HasColumnType("datetime").IsOptional();
             Property(x => x.MaxCount).HasColumnName("MaxCount").HasColumnType("int").IsRequired();
-            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             // Foreign keys
             this.HasRequired(a => a.User).WithMany(b => b.TabLists).HasForeignKey(c => c.UserId); // FK_TabList_User
@@ -92,7 +92,7 @@ namespace Database.Model
             Property(x => x.Title).HasColumnName("Title").HasColumnType("nvarchar").IsRequired().HasMaxLength(256);
             Property(x => x.GroupId).HasColumnName("GroupID").HasColumnType("int").IsRequired();
             Property(x => x.PageNumber).HasColumnName("PageNumber").HasColumnType("int").IsRequired();
-            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             // Foreign keys
             this.HasRequired(a => a.TabList).WithMany(b => b.Tabs).HasForeignKey(c => c.TabListId); // FK_Tab_TabList

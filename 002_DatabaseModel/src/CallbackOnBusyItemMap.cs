@@ -29,7 +29,7 @@ namespace Database.Model
             Property(x => x.OwnExtension).HasColumnName("OwnExtension").HasColumnType("nvarchar").IsOptional().HasMaxLength(256);
             Property(x => x.Singaled).HasColumnName("Singaled").HasColumnType("bit").IsRequired();
             Property(x => x.OwnLine).HasColumnName("OwnLine").HasColumnType("int").IsRequired();
-            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             // Foreign keys
             HasRequired(a => a.CallbackOnBusyList).WithMany(b => b.CallbackOnBusyItems).HasForeignKey(c => c.CallbackOnBusyListId); // FK_CallbackOnBusyItem_CallbackOnBusyList

@@ -38,7 +38,7 @@ namespace Database.Model
             Property(x => x.Updated).HasColumnName(@"Updated").HasColumnType("datetime").IsRequired();
             Property(x => x.Imported).HasColumnName(@"Imported").HasColumnType("datetime").IsOptional();
             Property(x => x.MaxCount).HasColumnName(@"MaxCount").HasColumnType("int").IsRequired();
-            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             // Foreign keys
             HasRequired(a => a.User).WithMany(b => b.CallbackOnBusyLists).HasForeignKey(c => c.UserId);

@@ -125,7 +125,7 @@ namespace Database.Model
             Property(x => x.Imported).HasColumnName(@"Imported").HasColumnType("datetime").IsOptional();
             Property(x => x.MaxCount).HasColumnName(@"MaxCount").HasColumnType("int").IsRequired();
             Property(x => x.Filter).HasColumnName(@"Filter").HasColumnType("int").IsRequired();
-            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             HasRequired(a => a.User).WithMany(b => b.ClientUserDataLists).HasForeignKey(c => c.UserId);
         }

@@ -79,7 +79,7 @@ namespace Database.Model
             Property(x => x.UserDataKey).HasColumnName(@"UserDataKey").HasColumnType("int").IsRequired();
             Property(x => x.ValueInt).HasColumnName(@"ValueInt").HasColumnType("int").IsRequired();
             Property(x => x.ValueString).HasColumnName(@"ValueString").HasColumnType("nvarchar").IsOptional().HasMaxLength(256);
-            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             HasRequired(a => a.ClientUserDataKey).WithMany(b => b.ClientUserDataListEntries).HasForeignKey(c => c.UserDataKey).WillCascadeOnDelete(false);
 

@@ -228,7 +228,7 @@ namespace Database.Model
         public FaxServerConfig()
         {
             H323Alias = "";
-            FaxHeader = "N''";
+            FaxHeader = "";
             JournalScheduleData = "";
             JournalPrinterName = "";
             TxConfAllToEmailAddress = "";

@@ -174,7 +174,7 @@ namespace Database.Model
             Property(x => x.KeyCode).HasColumnName(@"KeyCode").HasColumnType("int").IsRequired();
             Property(x => x.ScanCode).HasColumnName(@"ScanCode").HasColumnType("int").IsRequired();
             Property(x => x.Command).HasColumnName(@"Command").HasColumnType("int").IsRequired();
-            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             // Foreign keys
             HasRequired(a => a.HotKeyList).WithMany(b => b.HotKeyListEntries).HasForeignKey(c => c.HotKeyListId); // FK_HotKeyListEntry_HotKeyList
@@ -203,7 +203,7 @@ namespace Database.Model
             Property(x => x.Updated).HasColumnName(@"Updated").HasColumnType("datetime").IsRequired();
             Property(x => x.Imported).HasColumnName(@"Imported").HasColumnType("datetime").IsOptional();
             Property(x => x.MaxHotKeyCount).HasColumnName(@"MaxHotKeyCount").HasColumnType("int").IsRequired();
-            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             // Foreign keys
             HasRequired(a => a.User).WithMany(b => b.HotKeyLists).HasForeignKey(c => c.UserId); // FK_HotKeyList_User

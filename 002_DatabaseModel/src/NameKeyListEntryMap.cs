@@ -46,7 +46,7 @@ namespace Database.Model
             Property(x => x.IpPbxSiteId).HasColumnName(@"IpPbxSiteID").HasColumnType("int").IsOptional();
             Property(x => x.IpPbxSelectedNumberId).HasColumnName(@"IpPbxSelectedNumberID").HasColumnType("int").IsOptional();
             Property(x => x.IpPbxSelectedNumberType).HasColumnName(@"IpPbxSelectedNumberType").HasColumnType("int").IsOptional();
-            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             // Foreign keys
             HasRequired(a => a.NameKeyList).WithMany(b => b.NameKeyListEntries).HasForeignKey(c => c.NameKeyListId); // FK_NameKeyListEntry_NameKeyList

@@ -30,7 +30,7 @@ namespace Database.Model
             Property(x => x.Updated).HasColumnName(@"Updated").HasColumnType("datetime").IsRequired();
             Property(x => x.Imported).HasColumnName(@"Imported").HasColumnType("datetime").IsOptional();
             Property(x => x.MaxNameKeyCount).HasColumnName(@"MaxNameKeyCount").HasColumnType("int").IsRequired();
-            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             // Foreign keys
             HasRequired(a => a.User).WithMany(b => b.NameKeyLists).HasForeignKey(c => c.UserId); // FK_NameKeyList_Records

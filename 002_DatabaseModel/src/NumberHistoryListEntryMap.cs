@@ -25,7 +25,7 @@ namespace Database.Model
             Property(x => x.NumberHistoryListId).HasColumnName(@"NumberHistoryListID").HasColumnType("int").IsRequired();
             Property(x => x.HistoryNumber).HasColumnName(@"HistoryNumber").HasColumnType("int").IsRequired();
             Property(x => x.DialNumber).HasColumnName(@"DialNumber").HasColumnType("nvarchar").IsRequired().HasMaxLength(256);
-            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             // Foreign keys
             HasRequired(a => a.NumberHistoryList).WithMany(b => b.NumberHistoryListEntries).HasForeignKey(c => c.NumberHistoryListId); // FK_NumberHistoryListEntry_NumberHistoryList

@@ -32,7 +32,7 @@ namespace Database.Model
                 Property(x => x.Updated).HasColumnName("Updated").HasColumnType("datetime").IsRequired();
                 Property(x => x.Imported).HasColumnName("Imported").HasColumnType("datetime").IsOptional();
                 Property(x => x.MaxProgKeyCount).HasColumnName("MaxProgKeyCount").HasColumnType("int").IsRequired();
-                Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional();
+                Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
                 Property(x => x.LcdContrastValue).HasColumnName("LcdContrastValue").HasColumnType("int").IsOptional();
                 Property(x => x.LabelContrastValue).HasColumnName("LabelContrastValue").HasColumnType("int").IsOptional();
                 Property(x => x.OptionLabelContrastValue1).HasColumnName("OptionLabelContrastValue1").HasColumnType("int").IsOptional();

@@ -22,7 +22,7 @@ namespace Database.Model
                 Property(x => x.ItspKeyCode).HasColumnName("ItspKeyCode").HasColumnType("int").IsRequired();
                 Property(x => x.SortOfKey).HasColumnName("SortOfKey").HasColumnType("int").IsRequired();
                 Property(x => x.Mapping).HasColumnName("Mapping").HasColumnType("int").IsRequired();
-                Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional();
+                Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
                 // Foreign keys
                 HasRequired(a => a.PhoneSetting).WithMany(b => b.PhoneSettingProgKeys).HasForeignKey(c => c.PhoneSettingId); // FK_PhoneSettingProgKey_PhoneSetting

@@ -15,7 +15,7 @@ public class RemoteConnectorConfigMap : System.Data.Entity.ModelConfiguration.En
     public RemoteConnectorConfigMap(string schema) 
     {
         ToTable("RemoteConnectorConfig", schema);
-        HasKey(x => new { x.Id, x.Enabled, x.CertificateMode, x.SystemManagedCertificateSecurity, x.CreateClientCertificatesAutomatically });
+        HasKey(x => x.Id);
 
         Property(x => x.Id).HasColumnName(@"Id").HasColumnType("int").IsRequired().HasDatabaseGeneratedOption(DatabaseGeneratedOption.Identity);
         Property(x => x.Enabled).HasColumnName(@"Enabled").HasColumnType("bit").IsRequired().HasDatabaseGeneratedOption(DatabaseGeneratedOption.None);

@@ -25,7 +25,7 @@ public class RingingSoundSettingListMap : System.Data.Entity.ModelConfiguration.
         Property(x => x.Updated).HasColumnName(@"Updated").HasColumnType("datetime").IsRequired();
         Property(x => x.Imported).HasColumnName(@"Imported").HasColumnType("datetime").IsOptional();
         Property(x => x.MaxCount).HasColumnName(@"MaxCount").HasColumnType("int").IsRequired();
-        Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional();
+        Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
         // Foreign keys
         this.HasRequired(a => a.User).WithMany(b => b.RingingSoundSettingLists).HasForeignKey(c => c.UserId); // FK_RingingSoundSettingList_Users

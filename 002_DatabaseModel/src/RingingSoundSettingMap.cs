@@ -22,7 +22,7 @@ namespace Database.Model
             Property(x => x.FileName).HasColumnName(@"FileName").HasColumnType("nvarchar").IsRequired().HasMaxLength(256);
             Property(x => x.RingingInterval).HasColumnName(@"RingingInterval").HasColumnType("int").IsRequired();
             Property(x => x.RingingLevel).HasColumnName(@"RingingLevel").HasColumnType("int").IsRequired();
-            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
             // Foreign keys
             HasRequired(a => a.RingingSoundSettingList).WithMany(b => b.RingingSoundSettings).HasForeignKey(c => c.RingingSoundSettingListId); // FK_RingingSoundSetting_RingingSoundSettingList
         }

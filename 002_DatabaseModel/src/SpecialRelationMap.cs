@@ -23,7 +23,7 @@ namespace Database.Model
             Property(x => x.SpecialRelationNumber).HasColumnName(@"SpecialRelationNumber").HasColumnType("int").IsRequired();
             Property(x => x.PartnerUserId).HasColumnName(@"PartnerUserID").HasColumnType("int").IsRequired();
             Property(x => x.RelationType).HasColumnName(@"RelationType").HasColumnType("int").IsRequired();
-            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName(@"Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             // Foreign keys
             this.HasRequired(a => a.SpecialRelationList).WithMany(b => b.SpecialRelations).HasForeignKey(c => c.SpecialRelationListId); // FK_SpecialRelation_SpecialRelationList

@@ -27,7 +27,7 @@ namespace Database.Model
             Property(x => x.CommandLine).HasColumnName("CommandLine").HasColumnType("nvarchar").IsRequired().HasMaxLength(256);
             Property(x => x.CurrentDirectory).HasColumnName("CurrentDirectory").HasColumnType("nvarchar").IsRequired().HasMaxLength(256);
             Property(x => x.Label).HasColumnName("Label").HasColumnType("nvarchar").IsRequired().HasMaxLength(256);
-            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
             Property(x => x.UserBitmap).HasColumnName("UserBitmap").HasColumnType("nvarchar").IsRequired().HasMaxLength(256);
 
             // Foreign keys

@@ -29,7 +29,7 @@ namespace Database.Model
             Property(x => x.Updated).HasColumnName("Updated").HasColumnType("datetime").IsRequired();
             Property(x => x.Imported).HasColumnName("Imported").HasColumnType("datetime").IsOptional();
             Property(x => x.MaxUrlKeyCount).HasColumnName("MaxUrlKeyCount").HasColumnType("int").IsRequired();
-            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
 
             // Foreign keys
             HasRequired(a => a.User).WithMany(b => b.UrlKeyLists).HasForeignKey(c => c.UserId); // FK_UrlKeyList_User

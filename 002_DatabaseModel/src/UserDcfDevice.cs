@@ -194,7 +194,7 @@ namespace Database.Model
             Property(x => x.FirmwareUpdateEnabled).HasColumnName("FirmwareUpdateEnabled").HasColumnType("bit").IsRequired();
             Property(x => x.LocalProxyAddress).HasColumnName("LocalProxyAddress").HasColumnType("nvarchar").IsOptional().HasMaxLength(40);
             Property(x => x.ProvisioningEvent).HasColumnName("ProvisioningEvent").HasColumnType("int").IsOptional();
-            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional();
+            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
             Property(x => x.ActionOnNextConnect).HasColumnName("ActionOnNextConnect").HasColumnType("int").IsRequired();
             Property(x => x.KeyModule).HasColumnName("KeyModule").HasColumnType("int").IsOptional();
             Property(x => x.ConfiguredKeyModules).HasColumnName("ConfiguredKeyModules").HasColumnType("int").IsOptional();

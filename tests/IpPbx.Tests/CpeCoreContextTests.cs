@@ -1,5 +1,6 @@
 using System.Data.Common;
 using System.Data.Entity;
+using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
 using Database.Model;
@@ -44,6 +45,24 @@ namespace IpPbx.Tests
             var join = context.ParallelCalls.Where(x => x.UserId == 7).Select(x => x.User.Name).ToString();
             Assert.Contains("[dbo].[Users]", join);
             Assert.Contains("[dbo].[ScstCertificateInfo]", context.ScstCertificateInfoes.ToString());
+        }
+
+        [Fact]
+        public void SavedRowsLeaveRowVersionsToTheServerAndKeepSettingsEditable()
+        {
+            using var context = new CpeCoreContext(ConnectionString);
+            var workspace = ((IObjectContextAdapter)context).ObjectContext.MetadataWorkspace;
+            var rowVersions = workspace.GetItems<EntityType>(DataSpace.SSpace).SelectMany(t => t.Properties).Where(p => p.TypeName == "timestamp").ToList();
+            Assert.Equal(22, rowVersions.Count);
+            Assert.All(rowVersions, p => Assert.True(p.IsStoreGeneratedComputed, p.DeclaringType.Name));
+
+            var config = context.RemoteConnectorConfigs.Attach(new RemoteConnectorConfig { Id = 1 });
+            config.Enabled = true;
+            config.CertificateMode = 2;
+            context.ChangeTracker.DetectChanges();
+            Assert.Equal(EntityState.Modified, context.Entry(config).State);
+
+            Assert.Equal("", new FaxServerConfig().FaxHeader);
         }
 
         [Fact]

@@ -93,6 +93,7 @@ namespace Databases
                 return false;
             }
 
+            connection = new SDBConnection(connection.ConnectionString(false));
 
             connection.IntegratedSecurity = false;
             connection.UserName = userName;
@@ -152,6 +153,7 @@ namespace Databases
                 return null;
             }
 
+            connection = new SDBConnection(connection.ConnectionString(false));
             connection.IntegratedSecurity = false;
             connection.UserName = credentials.UserName;
             connection.Password = credentials.Password;

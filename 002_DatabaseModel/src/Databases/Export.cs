@@ -113,12 +113,14 @@ namespace Databases
 
             connection.DropDatabase(databaseName);
 
-            var package = BacPackage.Load(packageFile, DacSchemaModelStorageType.File);
-            dacServices.ProgressChanged += (sender, args) =>
+            using (var package = BacPackage.Load(packageFile, DacSchemaModelStorageType.File))
             {
-                onProgress($@"Importing temporary database {databaseName} - {args.Status} - {args.Message}");
-            };
-            dacServices.ImportBacpac(package, databaseName);
+                dacServices.ProgressChanged += (sender, args) =>
+                {
+                    onProgress($@"Importing temporary database {databaseName} - {args.Status} - {args.Message}");
+                };
+                dacServices.ImportBacpac(package, databaseName);
+            }
 
 
             connection.DBName = databaseName;

@@ -61,7 +61,8 @@ namespace Databases
                 try
                 {
                     var command = new SqlCommand($"DROP DATABASE IF EXISTS [{databaseName.Replace("]", "]]")}]", objConnection);
-                    return command.ExecuteNonQuery() > 0;
+                    command.ExecuteNonQuery();
+                    return true;
                 }
                 finally
                 {

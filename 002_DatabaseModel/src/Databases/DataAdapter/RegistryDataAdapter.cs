@@ -14,10 +14,11 @@ namespace Databases.DataAdapter
         {
             var registryPath = "Software\\" + OEM + "\\IpPbxSrv\\CurrentVersion\\Options";
             using (var baseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, registryView))
+            using (var subKey = baseKey.OpenSubKey(registryPath))
             {
                 // A missing key or a value stored as a non-string type both yield null here rather
                 // than throwing.
-                var value = baseKey.OpenSubKey(registryPath)?.GetValue(valueName) as string;
+                var value = subKey?.GetValue(valueName) as string;
                 return value ?? null;
             }
         }

@@ -163,7 +163,7 @@ namespace Databases.DataAdapter
             try
             {
                 using var context = new CpeCoreContext(ConnectionString);
-                context.Database.ExecuteSqlCommand("DELETE FROM [dbo].[GlobalConfigItems] where Section = 'CDS' AND SubSection = 'FileDataManager' or SubSection = 'S3FileDataManager'");
+                context.Database.ExecuteSqlCommand("DELETE FROM [dbo].[GlobalConfigItems] where Section = 'CDS' AND (SubSection = 'FileDataManager' or SubSection = 'S3FileDataManager')");
             }
             catch
             {
