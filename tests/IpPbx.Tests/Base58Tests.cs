@@ -26,7 +26,7 @@ namespace IpPbx.Tests
 
             var bytes = Base58.Decode(key);
             Assert.Equal(guid, new Guid(bytes.Take(16).ToArray()));
-            Assert.True(Base58.CeckCrc8(key));
+            Assert.True(Base58.CheckCrc8(key));
             Assert.True(IsValid(new Key { Value = key }));
         }
 
@@ -38,7 +38,7 @@ namespace IpPbx.Tests
 
             Assert.False(IsValid(new Key { Value = tampered }));
             Assert.False(IsValid(new Key { Value = "0OIl" }));
-            Assert.False(Base58.CeckCrc8("2"));
+            Assert.False(Base58.CheckCrc8("2"));
             Assert.True(IsValid(new Key()));
         }
 

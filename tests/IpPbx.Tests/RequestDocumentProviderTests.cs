@@ -18,7 +18,7 @@ namespace IpPbx.Tests
             Assert.Equal("1.0", request.Version);
             Assert.Equal("pw", request.ClientCertificatePassword);
             Assert.Equal("13.0", request.VelvodexWareVersion);
-            Assert.True(Base58.CeckCrc8(request.ActivationKey));
+            Assert.True(Base58.CheckCrc8(request.ActivationKey));
             // The hash is wrapped for the built-in server certificate, not carried in plain.
             Assert.Contains("IPPBXCRYPTEDATTACHMENT", Encoding.UTF8.GetString(request.RequestHash));
         }

@@ -14,7 +14,7 @@ namespace IpPbx.Cloud.RegistrationApi.DataAnnotations
     {
         private const string Alphabet = "123456789ABCDEFGHJKLMNPQRSTUVWXYZabcdefghijkmnopqrstuvwxyz";
 
-        private static BigInteger _DecodeBase58(string base58)
+        private static BigInteger DecodeBase58(string base58)
         {
             BigInteger result = 0;
             BigInteger multi = 1;
@@ -45,8 +45,8 @@ namespace IpPbx.Cloud.RegistrationApi.DataAnnotations
             string result = "";
             while (intData > 0)
             {
-                int remainder = (int)(intData % 58);
-                intData /= 58;
+                int remainder = (int)(intData % Alphabet.Length);
+                intData /= Alphabet.Length;
                 result = Alphabet[remainder] + result;
             }
 
@@ -73,23 +73,23 @@ namespace IpPbx.Cloud.RegistrationApi.DataAnnotations
 
         public static byte[] Decode(string encodedText)
         {
-            var intCount = encodedText.ToCharArray()
+            var leadingOnes = encodedText.ToCharArray()
             .TakeWhile(x => x == '1')
             .Count();
             // BigInteger.ToByteArray is little-endian and may add a zero sign byte, so it is
             // reversed and leading zeros are stripped.
-            var data = _DecodeBase58(encodedText).ToByteArray()
+            var data = DecodeBase58(encodedText).ToByteArray()
             .Reverse()
             .SkipWhile(b => b == 0)
             .ToList();
             // Each leading '1' becomes one restored zero byte, mirroring Encode.
-            for (int i = 0; i < intCount; i++)
+            for (int i = 0; i < leadingOnes; i++)
                 data.Insert(0, 0x00);
 
             return data.ToArray();
         }
 
-        public static bool CeckCrc8(string encodedText)
+        public static bool CheckCrc8(string encodedText)
         {
             var bytes = Decode(encodedText);
             // At least one data byte plus the checksum byte are needed.

@@ -19,7 +19,7 @@ namespace IpPbx.Cloud.RegistrationApi.DataAnnotations.Encoding
             {
                 // Decode throws on invalid input, for example on a null string; any exception
                 // counts as invalid.
-                return Base58.CeckCrc8(str);
+                return Base58.CheckCrc8(str);
             }
             catch
             {
