@@ -36,12 +36,12 @@ namespace IpPbx.Cloud.RegistrationApi.DataAnnotations
             //get a reference to the property this validation depends upon
             var containerType = validationContext.ObjectType;
             // The tested property is looked up by name on the validated object's runtime type.
-            var field = containerType.GetProperty(_testedPropertyName);
+            var property = containerType.GetProperty(_testedPropertyName);
 
-            if (field != null)
+            if (property != null)
             {
                 //get the value of the dependent property
-                var propertyValue = field.GetValue(
+                var propertyValue = property.GetValue(
                     validationContext.ObjectInstance, null);
 
                 //if it matches the desired value and no value is given, fail
