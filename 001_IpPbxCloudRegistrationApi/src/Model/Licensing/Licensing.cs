@@ -197,9 +197,9 @@ namespace IpPbx.Cloud.RegistrationApi.Model.Licensing
             var a = new List<ProfileLicense>();
             foreach( var l in Licenses)
             {
-                if( l is ProfileLicense fl)
+                if( l is ProfileLicense pl)
                 {
-                    a.Add(fl);
+                    a.Add(pl);
                 }
             }
 

@@ -145,9 +145,9 @@ namespace IpPbx.Cloud.RegistrationApi.Model.Licensing
 
             // The usage list is split by runtime type into three typed lists; an entry of any
             // other Usage subtype is dropped from the dto and cannot come back through ToMode.
-            doc.FeatureProfileUsageList = this.UsageList.Where(x => x is FeatureProfileUsage).Cast<FeatureProfileUsage>().ToList();
-            doc.AddOnFeatureUsageList = this.UsageList.Where(x => x is AddOnUserFeatureUsage).Cast<AddOnUserFeatureUsage>().ToList();
-            doc.TenantFeatureUsageList = this.UsageList.Where(x => x is TenantFeatureUsage).Cast<TenantFeatureUsage>().ToList();
+            doc.FeatureProfileUsageList = this.UsageList.OfType<FeatureProfileUsage>().ToList();
+            doc.AddOnFeatureUsageList = this.UsageList.OfType<AddOnUserFeatureUsage>().ToList();
+            doc.TenantFeatureUsageList = this.UsageList.OfType<TenantFeatureUsage>().ToList();
             doc.NumberConfiguredUsers = this.NumberConfiguredUsers;
 
             //Enterprise
@@ -188,7 +188,7 @@ namespace IpPbx.Cloud.RegistrationApi.Model.Licensing
 
             // The enterprise lists are assigned by reference from the dto, so later changes to the
             // dto's lists show up in this document.
-            UsageDocument licenseDocument = new UsageDocument()
+            return new UsageDocument()
             {
                 InstanceId = doc.InstanceId,
                 MachineHash = doc.MachineHash,
@@ -209,8 +209,6 @@ namespace IpPbx.Cloud.RegistrationApi.Model.Licensing
                     Name = x.Name,
                 }).ToList(),
             };
-
-            return licenseDocument;
         }
     }
 }
