@@ -12,7 +12,7 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
     /// </summary>
     public class EncryptedXmlWithCertificate : EncryptedXml
     {
-        readonly X509Certificate2 _certiticate;
+        readonly X509Certificate2 _certificate;
 
         /// <summary>
         /// Keeps the certificate so GetDecryptionKey can unwrap keys with its private key instead
@@ -20,7 +20,7 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
         /// </summary>
         public EncryptedXmlWithCertificate(XmlDocument doc, X509Certificate2 cert) : base(doc)
         {
-            _certiticate = cert;
+            _certificate = cert;
         }
 
         /// <summary>
@@ -76,10 +76,9 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
                     throw new CryptographicException("Cryptography_Xml_MissingDecryptionKey");
                 }
 
-            // Throws InvalidCastException when the certificate has no private key, since the cast
-            // of null fails on a struct-free reference only when the key is of another type; a
-            // null key instead fails in DecryptKey.
-            var rsa = (RSA)_certiticate.PrivateKey;
+            // Throws InvalidCastException when the private key is not an RSA key; a certificate
+            // without a private key gives null, which then fails in DecryptKey.
+            var rsa = (RSA)_certificate.PrivateKey;
             
             // false selects PKCS#1 v1.5 unwrapping, matching the padding EncryptedXml.Encrypt uses
             // with a certificate.

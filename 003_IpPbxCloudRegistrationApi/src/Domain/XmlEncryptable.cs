@@ -129,7 +129,7 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
 
             EncryptedXml eXml = new EncryptedXml();
 
-            // Encrypt the element named in strElementToEncrypt.
+            // Encrypt the elements named in ElementToEncrypt.
             foreach (var elementToEncrypt in elementsToEncrypt)
             {
                 // EncryptedXml.Encrypt with a certificate uses a new AES-256 key and wraps it with
@@ -137,7 +137,7 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
                 var encryptedElement = eXml.Encrypt(elementToEncrypt, cert);
 
                 ////////////////////////////////////////////////
-                // Replace the element named strElementToEncrypt
+                // Replace the element named ElementToEncrypt
                 // with the EncryptedData element.
                 ////////////////////////////////////////////////
                 EncryptedXml.ReplaceElement(elementToEncrypt, encryptedElement, false);

@@ -156,10 +156,10 @@ namespace SWConfigDataSharedLib.Security
 
             // Failures past this point, such as a key wrapped for another certificate or bad
             // padding, throw CryptographicException to the caller.
-            byte[] keyName = rsaCryptoProviderPrivate.Decrypt(document.Key, true);
+            byte[] key = rsaCryptoProviderPrivate.Decrypt(document.Key, true);
             var aesProvider = new AesCryptoServiceProvider
             {
-                Key = keyName,
+                Key = key,
                 IV = document.IV
             };
 
@@ -192,17 +192,17 @@ namespace SWConfigDataSharedLib.Security
 
 
         /// <summary>
-        /// Indiciating that the right certifaicate with a public key is available.
+        /// Indicating that the right certificate with a public key is available.
         /// </summary>
         bool ValidForEncryption { get { return rsaCryptoProviderPublic != null; } }
 
         /// <summary>
-        /// Indiciating that the right certifaicate with a public key is available.
+        /// Indicating that the right certificate with a public key is available.
         /// </summary>
         public bool EncryptionConfigured => ValidForEncryption;
 
         /// <summary>
-        /// Indiciating that the right certifaicate with a private key is available.
+        /// Indicating that the right certificate with a private key is available.
         /// </summary>
         public bool ValidForDecryption { get { return rsaCryptoProviderPrivate != null; } }
     }
