@@ -18,18 +18,18 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
 
             var xmlPrivateKey = cert.PrivateKey.ToXmlString(true);
             var csp = new CspParameters(24);
-            var aCryptoServiceProvider = new RSACryptoServiceProvider(csp);
-            aCryptoServiceProvider.PersistKeyInCsp = false;
-            aCryptoServiceProvider.FromXmlString(xmlPrivateKey);
+            var rsa = new RSACryptoServiceProvider(csp);
+            rsa.PersistKeyInCsp = false;
+            rsa.FromXmlString(xmlPrivateKey);
 
             // Create a SignedXml object.
             var signedXml = new SignedXml(doc);
 
             // Add the key to the SignedXml document.
-            signedXml.SigningKey = aCryptoServiceProvider;
+            signedXml.SigningKey = rsa;
 
             // Set the signature method to RSA-SHA256
-            signedXml.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
+            signedXml.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA256Url;
 
             // Create a reference to be signed.
             var reference = new Reference();
@@ -86,14 +86,14 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
                 throw new CryptographicException("Verification failed: More that one signature was found for the document.");
             }
 
-            var nodeList2 = doc.GetElementsByTagName("X509Certificate");
-            signingCertificate = new X509Certificate2(Convert.FromBase64String(nodeList2[0].InnerText));
+            var certificateNodes = doc.GetElementsByTagName("X509Certificate");
+            signingCertificate = new X509Certificate2(Convert.FromBase64String(certificateNodes[0].InnerText));
 
             // Load the first <signature> node.  
             signedXml.LoadXml((XmlElement) nodeList[0]);
 
             // Check the signature and return the result.
-            signedXml.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
+            signedXml.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA256Url;
             return signedXml.CheckSignature(signingCertificate, true);
         }
     }
