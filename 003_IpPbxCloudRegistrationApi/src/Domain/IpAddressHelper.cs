@@ -13,8 +13,7 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
         {
             using (UdpClient u = new UdpClient(routingAddress, 1))
             {
-                var localEndPoint = u.Client.LocalEndPoint;
-                return ((IPEndPoint)localEndPoint).Address;
+                return ((IPEndPoint)u.Client.LocalEndPoint).Address;
             }
         }
     }

@@ -62,8 +62,7 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
                 return builder.ToString();
             }
 
-            var signedDocument = XmlSigning.SignXml(builder.ToString(), cert);
-            return signedDocument;
+            return XmlSigning.SignXml(builder.ToString(), cert);
         }
 
         public string SerializeToProtectedString(X509Certificate2 cert)
@@ -83,10 +82,10 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
             return (TDocument) MemberwiseClone();
         }
 
-        protected TDocument InternalDeserializeFromFile(string fileName, out X509Certificate2 signingCertificate2)
+        protected TDocument InternalDeserializeFromFile(string fileName, out X509Certificate2 signingCertificate)
         {
             var document = System.IO.File.ReadAllText(fileName);
-            return this.InternalDeserializeFromXml(document, out signingCertificate2);
+            return this.InternalDeserializeFromXml(document, out signingCertificate);
         }
 
         protected TDocument InternalDeserializeFromFile(string fileName)
@@ -95,16 +94,15 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
             return InternalDeserializeFromXml(document);
         }
 
-        protected TDocument InternalDeserializeFromXml(string xmlDoc, out X509Certificate2 signingCertificate2)
+        protected TDocument InternalDeserializeFromXml(string xmlDoc, out X509Certificate2 signingCertificate)
         {
-            if (!XmlSigning.VerifyXml(xmlDoc, out signingCertificate2))
+            if (!XmlSigning.VerifyXml(xmlDoc, out signingCertificate))
             {
                 throw new ArgumentException("Invalid Xml Signature");
             }
             using (var reader = new System.IO.MemoryStream(Encoding.Unicode.GetBytes(xmlDoc)))
             {
-                var doc = ContractSerializer.ReadObject(reader) as TDocument;
-                return doc;
+                return ContractSerializer.ReadObject(reader) as TDocument;
             }
         }
 
@@ -112,17 +110,16 @@ namespace IpPbx.Cloud.RegistrationApi.Domain
         {
             using (var reader = new System.IO.MemoryStream(Encoding.Unicode.GetBytes(xmlDoc)))
             {
-                var doc = ContractSerializer.ReadObject(reader) as TDocument;
-                return doc;
+                return ContractSerializer.ReadObject(reader) as TDocument;
             }
         }
 
-        protected TDocument InternalDeserializeFromProtectedXml(string xmlDoc, out X509Certificate2 signingCertificate2)
+        protected TDocument InternalDeserializeFromProtectedXml(string xmlDoc, out X509Certificate2 signingCertificate)
         {
             var unprotectedBytes = ProtectedData.Unprotect(Convert.FromBase64String(xmlDoc), _protectionSalt, DataProtectionScope.LocalMachine);
             var xmlDocString = Encoding.Unicode.GetString(unprotectedBytes);
             
-            return InternalDeserializeFromXml(xmlDocString, out signingCertificate2);
+            return InternalDeserializeFromXml(xmlDocString, out signingCertificate);
         }
 
         protected TDocument InternalDeserializeFromProtectedXml(string xmlDoc)
