@@ -78,7 +78,7 @@ namespace Databases
             if (connection != null)
                 return connection.DBInstance;
 
-            message = message = "No configured connection found";
+            message = "No configured connection found";
             return null;
         }
 
@@ -89,7 +89,7 @@ namespace Databases
 
             if (connection == null)
             {
-                message = message = "No configured connection found";
+                message = "No configured connection found";
                 return false;
             }
 
