@@ -34,10 +34,10 @@ namespace Databases.DataAdapter
             //Velvodex 64 bit
             try
             {
-                var GP = ReadServerOption("Velvodex", "Culture", RegistryView.Registry64);
-                if (!string.IsNullOrEmpty(GP))
+                var culture = ReadServerOption("Velvodex", "Culture", RegistryView.Registry64);
+                if (!string.IsNullOrEmpty(culture))
                 {
-                    return PbxLanguageFromIso(GP);
+                    return PbxLanguageFromIso(culture);
                 }
             }
             catch { }
@@ -45,10 +45,10 @@ namespace Databases.DataAdapter
             //Velvodex 32 bit
             try
             {
-                var GP = ReadServerOption("Velvodex", "Culture", RegistryView.Registry32);
-                if (!string.IsNullOrEmpty(GP))
+                var culture = ReadServerOption("Velvodex", "Culture", RegistryView.Registry32);
+                if (!string.IsNullOrEmpty(culture))
                 {
-                    return PbxLanguageFromIso(GP);
+                    return PbxLanguageFromIso(culture);
                 }
             }
             catch { }
@@ -56,10 +56,10 @@ namespace Databases.DataAdapter
             //MilaBex 64 bit
             try
             {
-                var GP = ReadServerOption("MilaBex", "Culture", RegistryView.Registry64);
-                if (!string.IsNullOrEmpty(GP))
+                var culture = ReadServerOption("MilaBex", "Culture", RegistryView.Registry64);
+                if (!string.IsNullOrEmpty(culture))
                 {
-                    return PbxLanguageFromIso(GP);
+                    return PbxLanguageFromIso(culture);
                 }
             }
             catch { }
@@ -67,10 +67,10 @@ namespace Databases.DataAdapter
             //MilaBex 32 bit
             try
             {
-                var GP = ReadServerOption("MilaBex", "Culture", RegistryView.Registry32);
-                if (!string.IsNullOrEmpty(GP))
+                var culture = ReadServerOption("MilaBex", "Culture", RegistryView.Registry32);
+                if (!string.IsNullOrEmpty(culture))
                 {
-                    return PbxLanguageFromIso(GP);
+                    return PbxLanguageFromIso(culture);
                 }
             }
             catch { }
