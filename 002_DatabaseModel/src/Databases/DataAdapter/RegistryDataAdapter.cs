@@ -18,8 +18,7 @@ namespace Databases.DataAdapter
             {
                 // A missing key or a value stored as a non-string type both yield null here rather
                 // than throwing.
-                var value = subKey?.GetValue(valueName) as string;
-                return value ?? null;
+                return subKey?.GetValue(valueName) as string;
             }
         }
 
