@@ -67,12 +67,12 @@ namespace Databases.DataAdapter
         public void SetDCFProvisioningUrlAutoDetect()
         {
             using var context = new CpeCoreContext(ConnectionString);
-            var newValue = context.GlobalConfigItems.FirstOrDefault(x => x.Section == "DCF" && x.SubSection == "Provisioning" && x.KeyName == "AutoDetectUrl");
+            var configItem = context.GlobalConfigItems.FirstOrDefault(x => x.Section == "DCF" && x.SubSection == "Provisioning" && x.KeyName == "AutoDetectUrl");
             // A missing item stays missing. Unlike SetSccUrlNeedsUpdate, no row is created here.
-            if (newValue == null)
+            if (configItem == null)
                 return;
 
-            newValue.ValueInt = 1;
+            configItem.ValueInt = 1;
             context.SaveChanges();
         }
 
