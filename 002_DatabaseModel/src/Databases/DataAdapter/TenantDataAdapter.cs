@@ -458,13 +458,13 @@ namespace Databases.DataAdapter
             }
 
             // if we're trying to add a VelvodexOn profile: Check for pre-existing profiles with these names
-            var existing2 = context.FeatureProfiles.FirstOrDefault(x => x.Name == name);
+            var existingToAdopt = context.FeatureProfiles.FirstOrDefault(x => x.Name == name);
             // An existing profile with the same name is adopted and made read-only instead of
             // adding a second profile with that name.
-            if (existing2 != null)
+            if (existingToAdopt != null)
             {
-                existing2.GlobalId = id;
-                existing2.ReadOnly = true;
+                existingToAdopt.GlobalId = id;
+                existingToAdopt.ReadOnly = true;
                 return;
             }
 
