@@ -364,7 +364,7 @@ namespace Databases.DataAdapter
             var profiles = context.FeatureProfiles.Where(x => x.GlobalId != null && _swonGuids.Contains(x.GlobalId.Value)).Select(x => new FeatureProfileInfo { Name = x.Name, FeatureProfileId = x.FeatureProfileId, FeatureProfileGuidId = x.GlobalId }).ToList();
             profiles.ForEach(x =>
             {
-                x.BssProfileId = FeatureProfileInfo.GetBssFeatureProfileId((Guid)x.FeatureProfileGuidId);
+                x.BssProfileId = FeatureProfileInfo.GetBssFeatureProfileId(x.FeatureProfileGuidId);
             });
             return profiles;
         }
