@@ -314,9 +314,9 @@ namespace Databases.DataAdapter
         private static Guid _SClTenantFeatureConferenceRooms = new Guid("f8e55654-4c00-11d3-80bc-00105a653379");
         private static Guid _SClTenantFeatureFaxServerChannels = new Guid("f8e55655-4c00-11d3-80bc-00105a653379");
         private static Guid _SClTenantFeatureVoiceServerChannels = new Guid("f8e55656-4c00-11d3-80bc-00105a653379");
-        private static Guid _SCLTenantFeatureVoiceMessageTranscription = new Guid("f8e5567b-4c00-11d3-80bc-00105a653379");
+        private static Guid _SClTenantFeatureVoiceMessageTranscription = new Guid("f8e5567b-4c00-11d3-80bc-00105a653379");
 
-        public TenantFeatureInfo GetGroupVoiceTranscription(int amount) { return GetTenantFeatureInfo(_SCLTenantFeatureVoiceMessageTranscription, amount); }
+        public TenantFeatureInfo GetGroupVoiceTranscription(int amount) { return GetTenantFeatureInfo(_SClTenantFeatureVoiceMessageTranscription, amount); }
         public TenantFeatureInfo GetConferenceFeature(int amount) { return GetTenantFeatureInfo(_SClTenantFeatureConferenceRooms, amount); }
         public TenantFeatureInfo GetFaxFeature(int amount) { return GetTenantFeatureInfo(_SClTenantFeatureFaxServerChannels, amount); }
         public TenantFeatureInfo GetVoiceFeature(int amount) { return GetTenantFeatureInfo(_SClTenantFeatureVoiceServerChannels, amount); }
@@ -338,7 +338,7 @@ namespace Databases.DataAdapter
                 return "Conference Room";
             if (_SClTenantFeatureFaxServerChannels.Equals(id))
                 return "Fax Channel";
-            if (_SCLTenantFeatureVoiceMessageTranscription.Equals(id))
+            if (_SClTenantFeatureVoiceMessageTranscription.Equals(id))
                 return "Group Voice Message Transcription";
             return id.ToString();
         }
