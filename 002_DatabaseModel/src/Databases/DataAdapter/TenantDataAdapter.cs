@@ -372,7 +372,7 @@ namespace Databases.DataAdapter
         public void ApplyChangesToAdminProfiles()
         {
             // there could be already a 'Customer Administrator' Profile which also have to be used
-            // rename the built in profile regardless of a pre-existing custom profile
+            // rename the built in profile only if there is no pre-existing custom profile
 
             var adminProfileId = 0;
             var userProfileId = 0;
