@@ -223,7 +223,7 @@ namespace Databases
             return connection;
         }
 
-        private static SDBConnection ReadDbConnection(string key, string OEM, string valueName, RegistryView registryView)
+        private static SDBConnection ReadDbConnection(string entropyText, string OEM, string valueName, RegistryView registryView)
         {
             string subkey = $"Software\\{OEM}\\ConfigDataStore\\CurrentVersion\\Options";
             RegistryKey root = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, registryView);
@@ -236,7 +236,7 @@ namespace Databases
             if (dbConfig == null || dbConfig.Length == 0)
                 return null;
 
-            var entropy = Encoding.Unicode.GetBytes(key.ToCharArray());
+            var entropy = Encoding.Unicode.GetBytes(entropyText.ToCharArray());
             var result = ProtectedData.Unprotect(dbConfig, entropy, DataProtectionScope.LocalMachine);
             if (result.Length == 0)
                 return null;
