@@ -112,7 +112,7 @@ namespace Database.Model
 		public DbSet<PortBundleLineOutNumRepl> PortBundleLineOutNumRepls { get; set; } // PortBundleLineOutNumRepl
 		public DbSet<PortBundleParameter> PortBundleParameters { get; set; } // PortBundleParameter
 
-		public DbSet<PortNumberRanx> PortNumberRanges { get; set; } // PortNumberRanx
+		public DbSet<PortNumberRange> PortNumberRanges { get; set; } // PortNumberRange
 		public DbSet<PortParameter> PortParameters { get; set; } // PortParameter
 		public DbSet<PortPsk> PortPsks { get; set; } // PortPsk
 		public DbSet<PortPublicNumber> PortPublicNumbers { get; set; } // PortPublicNumber
@@ -125,7 +125,7 @@ namespace Database.Model
 
 		public DbSet<PublicAccessPrefix> PublicAccessPrefixes { get; set; } // PublicAccessPrefix
 		public DbSet<PublicNumber> PublicNumbers { get; set; } // PublicNumber
-		public DbSet<PublicNumbersInRanx> PublicNumbersInRanges { get; set; } // PublicNumbersInRanx
+		public DbSet<PublicNumbersInRange> PublicNumbersInRanges { get; set; } // PublicNumbersInRange
 		public DbSet<PublishedItem> PublishedItems { get; set; } // PublishedItem
 		public DbSet<RedialItem> RedialItems { get; set; } // RedialItem
 		public DbSet<RemoteConnectorConfig> RemoteConnectorConfigs { get; set; } // RemoteConnectorConfig
@@ -318,7 +318,7 @@ namespace Database.Model
 			modelBuilder.Configurations.Add(new PortBundleParameterMap());
 
 
-			modelBuilder.Configurations.Add(new PortNumberRanxMap());
+			modelBuilder.Configurations.Add(new PortNumberRangeMap());
 			modelBuilder.Configurations.Add(new PortParameterMap());
 			modelBuilder.Configurations.Add(new PortPskMap());
 			modelBuilder.Configurations.Add(new PortPublicNumberMap());
@@ -332,7 +332,7 @@ namespace Database.Model
 
 			modelBuilder.Configurations.Add(new PublicAccessPrefixMap());
 			modelBuilder.Configurations.Add(new PublicNumberMap());
-			modelBuilder.Configurations.Add(new PublicNumbersInRanxMap());
+			modelBuilder.Configurations.Add(new PublicNumbersInRangeMap());
 			modelBuilder.Configurations.Add(new PublishedItemMap());
 			modelBuilder.Configurations.Add(new RedialItemMap());
 			modelBuilder.Configurations.Add(new RemoteConnectorConfigMap());
@@ -489,7 +489,7 @@ namespace Database.Model
 			modelBuilder.Configurations.Add(new PortBundleParameterMap(schema));
 
 
-			modelBuilder.Configurations.Add(new PortNumberRanxMap(schema));
+			modelBuilder.Configurations.Add(new PortNumberRangeMap(schema));
 			modelBuilder.Configurations.Add(new PortParameterMap(schema));
 			modelBuilder.Configurations.Add(new PortPskMap(schema));
 			modelBuilder.Configurations.Add(new PortPublicNumberMap(schema));
@@ -503,7 +503,7 @@ namespace Database.Model
 
 			modelBuilder.Configurations.Add(new PublicAccessPrefixMap(schema));
 			modelBuilder.Configurations.Add(new PublicNumberMap(schema));
-			modelBuilder.Configurations.Add(new PublicNumbersInRanxMap(schema));
+			modelBuilder.Configurations.Add(new PublicNumbersInRangeMap(schema));
 			modelBuilder.Configurations.Add(new PublishedItemMap(schema));
 			modelBuilder.Configurations.Add(new RedialItemMap(schema));
 			modelBuilder.Configurations.Add(new RemoteConnectorConfigMap(schema));

@@ -22,9 +22,9 @@ namespace Database.Model
         // Foreign keys
 
         /// <summary>
-        /// Parent PortNumberRanx pointed by [FreePublicNumber].([PortNumberRangeId]) (FK_FreePublicNumber_PortNumberRanx)
+        /// Parent PortNumberRange pointed by [FreePublicNumber].([PortNumberRangeId]) (FK_FreePublicNumber_PortNumberRange)
         /// </summary>
-        public virtual  PortNumberRanx PortNumberRanx { get; set; } // FK_FreePublicNumber_PortNumberRanx
+        public virtual  PortNumberRange PortNumberRange { get; set; } // FK_FreePublicNumber_PortNumberRange
 
         public FreePublicNumber()
         {
@@ -46,7 +46,7 @@ namespace Database.Model
 
             Property(x => x.Number).HasColumnName(@"Number").HasColumnType("nvarchar").IsRequired().HasMaxLength(128).HasDatabaseGeneratedOption(DatabaseGeneratedOption.None);
             Property(x => x.PortNumberRangeId).HasColumnName(@"PortNumberRangeID").HasColumnType("int").IsRequired();
-            HasRequired(a => a.PortNumberRanx).WithMany(b => b.FreePublicNumbers).HasForeignKey(c => c.PortNumberRangeId); // FK_FreePublicNumber_PortNumberRanx
+            HasRequired(a => a.PortNumberRange).WithMany(b => b.FreePublicNumbers).HasForeignKey(c => c.PortNumberRangeId); // FK_FreePublicNumber_PortNumberRange
         }
     }
 }

@@ -287,8 +287,8 @@ namespace Database.Model
         ///<summary>Table PortBundleParameter</summary>
         System.Data.Entity.DbSet< PortBundleParameter> PortBundleParameters { get; set; } 
 
-        ///<summary>Table PortNumberRanx</summary>
-        System.Data.Entity.DbSet< PortNumberRanx> PortNumberRanges { get; set; } 
+        ///<summary>Table PortNumberRange</summary>
+        System.Data.Entity.DbSet< PortNumberRange> PortNumberRanges { get; set; } 
 
         ///<summary>Table PortParameter</summary>
         System.Data.Entity.DbSet< PortParameter> PortParameters { get; set; } 
@@ -323,8 +323,8 @@ namespace Database.Model
         ///<summary>Table PublicNumber</summary>
         System.Data.Entity.DbSet< PublicNumber> PublicNumbers { get; set; } 
 
-        ///<summary>Table PublicNumbersInRanx</summary>
-        System.Data.Entity.DbSet< PublicNumbersInRanx> PublicNumbersInRanges { get; set; } 
+        ///<summary>Table PublicNumbersInRange</summary>
+        System.Data.Entity.DbSet< PublicNumbersInRange> PublicNumbersInRanges { get; set; } 
 
         ///<summary>Table PublishedItem</summary>
         System.Data.Entity.DbSet< PublishedItem> PublishedItems { get; set; } 

@@ -366,7 +366,7 @@ namespace Database.Model
         /// <summary>
         /// Child PortNumberRanges where [PortNumberRange].[PortId] point to this entity (FK_PortNumberRange_Port)
         /// </summary>
-        public virtual System.Collections.Generic.ICollection<PortNumberRanx> PortNumberRanges { get; set; } // PortNumberRange.FK_PortNumberRange_Port
+        public virtual System.Collections.Generic.ICollection<PortNumberRange> PortNumberRanges { get; set; } // PortNumberRange.FK_PortNumberRange_Port
 
         /// <summary>
         /// Child PortParameters where [PortParameters].[PortID] point to this entity (FK_PortParameters_Port)
@@ -407,7 +407,7 @@ namespace Database.Model
             TransportDataType = 7;
             SyncDataType = 2;
             MediaEncryptionType = 1;
-            PortNumberRanges = new System.Collections.Generic.List<PortNumberRanx>();
+            PortNumberRanges = new System.Collections.Generic.List<PortNumberRange>();
             PortParameters = new System.Collections.Generic.List<PortParameter>();
             PortPsks = new System.Collections.Generic.List<PortPsk>();
             PortPublicNumbers = new System.Collections.Generic.List<PortPublicNumber>();

@@ -9,14 +9,14 @@ namespace Database.Model {
     
     // PortNumberRanges
     [GeneratedCode("EF.Reverse.POCO.Generator", "2.37.2.0")]
-    public class PortNumberRanxMap : EntityTypeConfiguration<PortNumberRanx>
+    public class PortNumberRangeMap : EntityTypeConfiguration<PortNumberRange>
     {
-        public PortNumberRanxMap()
+        public PortNumberRangeMap()
             : this("dbo")
         {
         }
     
-        public PortNumberRanxMap(string schema)
+        public PortNumberRangeMap(string schema)
         {
             ToTable("PortNumberRanges", schema);
             HasKey(x => x.PortNumberRangeId);
@@ -35,7 +35,7 @@ namespace Database.Model {
 
     // PortNumberRanges
     [GeneratedCode("EF.Reverse.POCO.Generator", "2.37.2.0")]
-    public class PortNumberRanx
+    public class PortNumberRange
     {
         [Required()]
         [Display(Name = "Port number range ID")]
@@ -90,7 +90,7 @@ namespace Database.Model {
         public virtual Port Port { get; set; } // FK_PortNumberRanges_Port
 
         // Constructors
-        public PortNumberRanx()
+        public PortNumberRange()
         {
             Realm = "";
             FreePublicNumbers = new System.Collections.Generic.List<FreePublicNumber>();

@@ -13,7 +13,7 @@ namespace Database.Model
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EF.Reverse.POCO.Generator", "2.37.2.0")]
-    public class PublicNumbersInRanx
+    public class PublicNumbersInRange
     {
         [Required]
         [Display(Name = "Port number range ID")]
@@ -25,7 +25,7 @@ namespace Database.Model
         public int PublicNumberId
         { get; set; } // PublicNumberID
 
-        public PublicNumbersInRanx()
+        public PublicNumbersInRange()
         {
         }
     }

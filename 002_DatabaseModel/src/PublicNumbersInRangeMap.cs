@@ -12,14 +12,14 @@ namespace Database.Model
     // </auto-generated>
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EF.Reverse.POCO.Generator", "2.37.2.0")]
-    public class PublicNumbersInRanxMap : EntityTypeConfiguration<Database.Model.PublicNumbersInRanx>
+    public class PublicNumbersInRangeMap : EntityTypeConfiguration<Database.Model.PublicNumbersInRange>
     {
-        public PublicNumbersInRanxMap()
+        public PublicNumbersInRangeMap()
             : this("dbo")
         {
         }
     
-        public PublicNumbersInRanxMap(string schema)
+        public PublicNumbersInRangeMap(string schema)
         {
             ToTable("PublicNumbersInRanges", schema);
             HasKey(x => new { x.PortNumberRangeId, x.PublicNumberId }); 
