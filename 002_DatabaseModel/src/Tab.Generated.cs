@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using System.Data.Entity.ModelConfiguration;
 
 namespace Database.Model
 {
@@ -43,6 +44,29 @@ namespace Database.Model
 
         public Tab()
         {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("EF.Reverse.POCO.Generator", "2.37.2.0")]
+    public class TabMap : EntityTypeConfiguration<Tab>
+    {
+		public TabMap() : this("dbo") {}
+
+        public TabMap(string schema)
+        {
+            ToTable("Tab", schema);
+            HasKey(x => x.TabId);
+
+            Property(x => x.TabId).HasColumnName("TabID").HasColumnType("int").IsRequired().HasDatabaseGeneratedOption(System.ComponentModel.DataAnnotations.Schema.DatabaseGeneratedOption.Identity);
+            Property(x => x.TabListId).HasColumnName("TabListID").HasColumnType("int").IsRequired();
+            Property(x => x.TabNumber).HasColumnName("TabNumber").HasColumnType("int").IsRequired();
+            Property(x => x.Title).HasColumnName("Title").HasColumnType("nvarchar").IsRequired().HasMaxLength(256);
+            Property(x => x.GroupId).HasColumnName("GroupID").HasColumnType("int").IsRequired();
+            Property(x => x.PageNumber).HasColumnName("PageNumber").HasColumnType("int").IsRequired();
+            Property(x => x.Timestamp).HasColumnName("Timestamp").HasColumnType("timestamp").IsOptional().IsRowVersion();
+
+            // Foreign keys
+            this.HasRequired(a => a.TabList).WithMany(b => b.Tabs).HasForeignKey(c => c.TabListId); // FK_Tab_TabList
         }
     }
 
