@@ -86,7 +86,7 @@ namespace Database.Model {
         public string Realm { get; set; } // Realm (length: 150)
 
         // Foreign keys
-        public virtual System.Collections.Generic.ICollection<FreePublicNumber> FreePublicNumbers { get; set; } // Many to many mapping
+        public virtual System.Collections.Generic.ICollection<FreePublicNumber> FreePublicNumbers { get; set; } // FreePublicNumber.FK_FreePublicNumber_PortNumberRange
         public virtual Port Port { get; set; } // FK_PortNumberRanges_Port
 
         // Constructors
